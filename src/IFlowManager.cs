@@ -1,0 +1,7 @@
+using DeepThought;
+using LitJson;
+
+public interface IFlowManager
+{
+	JsonData FindFlowData(string flowId);
+}

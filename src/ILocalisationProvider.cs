@@ -1,0 +1,7 @@
+public interface ILocalisationProvider
+{
+    /// <summary>
+    /// Returns the localised text for the given path key.
+    /// </summary>
+    string GetString(string path);
+}
