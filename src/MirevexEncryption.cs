@@ -1,0 +1,6 @@
+/// <summary>
+/// Stands for how a persistent object's saved text is encrypted (IPersistent.encryption).
+/// </summary>
+public class MirevexEncryption
+{
+}
