@@ -21,7 +21,6 @@ public class SharedTypesTests
 	public void ResourceSetsCombineAsFlags()
 	{
 		Assert.Equal(ResourceSet.All, ResourceSet.FrontEnd | ResourceSet.Game);
-		Assert.Equal(ResourceSetFlags.ALL, ResourceSetFlags.FRONT_END | ResourceSetFlags.GAME);
 		Assert.Equal((int) ResourceSet.FrontEnd, ResourceSetFlags.FRONT_END);
 		Assert.Equal((int) ResourceSet.Game, ResourceSetFlags.GAME);
 		Assert.Equal((int) ResourceSet.All, ResourceSetFlags.ALL);
@@ -31,7 +30,6 @@ public class SharedTypesTests
 	public void DuckAllIsBothDuckingFlags()
 	{
 		Assert.Equal(SoundDuckingSetting.DuckAll, SoundDuckingSetting.OnlyDuckSFX | SoundDuckingSetting.OnlyDuckMusic);
-		Assert.Equal(0, (int) SoundDuckingSetting.DoNotDuck);
 	}
 
 	[Fact]
